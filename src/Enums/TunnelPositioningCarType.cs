@@ -1,0 +1,6 @@
+namespace Zalvotia.Ics.TunnelPositioning.Enums
+{
+    public enum TunnelPositioningCarType
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Zalvotia.Ics.TunnelPositioning.Enums
+{
+    /// <summary>
+    /// Style of the home page.
+    /// </summary>
+    public enum TunnelPositioningInfoHomeStyle
+    {
+        Default
+    }
+}

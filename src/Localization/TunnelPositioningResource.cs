@@ -1,0 +1,9 @@
+namespace Zalvotia.Ics.TunnelPositioning.Localization
+{
+    /// <summary>
+    /// Marker type of the module's texts, read from TunnelPositioningResource.resx.
+    /// </summary>
+    public class TunnelPositioningResource
+    {
+    }
+}
