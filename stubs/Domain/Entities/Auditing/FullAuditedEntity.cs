@@ -2,7 +2,7 @@
 namespace Volo.Abp.Domain.Entities.Auditing
 {
     /// <summary>
-    /// Base of an audited, soft-deletable entity; the audit fields are left to the host's store.
+    /// Base of a fully audited entity; only the constructors that src/ calls stand here.
     /// </summary>
     public abstract class FullAuditedEntity<TKey> : Entity<TKey>
     {
