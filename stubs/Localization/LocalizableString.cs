@@ -7,14 +7,14 @@ namespace Volo.Abp.Localization
 {
     public class LocalizableString
     {
-        public Type ResourceType { get; }
+        private readonly Type _resourceType;
 
-        public string Name { get; }
+        private readonly string _name;
 
-        public LocalizableString(Type resourceType, string name)
+        private LocalizableString(Type resourceType, string name)
         {
-            ResourceType = resourceType;
-            Name = name;
+            _resourceType = resourceType;
+            _name = name;
         }
 
         public static LocalizableString Create<TResource>(string name)
@@ -24,7 +24,7 @@ namespace Volo.Abp.Localization
 
         public LocalizedString Localize(IStringLocalizerFactory stringLocalizerFactory)
         {
-            return stringLocalizerFactory.Create(ResourceType)[Name];
+            return stringLocalizerFactory.Create(_resourceType)[_name];
         }
     }
 }
