@@ -104,11 +104,7 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
 
         }
 
-        /// <summary>
-        /// Parameter fefaultHole fills DefaultHole and righPile fills RightPile; keep the names
-        /// when calling with named arguments.
-        /// </summary>
-        public TunnelPositioningInfo(Guid id, Guid? tenantId, string name, string? remark, int length, int leftLength, int rightLength, int space, string? leftDeviceNo, Guid? leftUwbClientId, int leftWidth, int leftProgress, string? rightDeviceNo, Guid? rightUwbClientId, int rightWidth, int rightProgress, Guid? leftFaceGroupId, Guid? rightFaceGroupId, TunnelPositioningHole fefaultHole, Guid? leftMonitorGroupId, Guid? rightMonitorGroupId, Guid? leftTunnelGasAreaId, Guid? rightTunnelGasAreaId, Guid? leftAccessControlAreaId, Guid? rightAccessControlAreaId, Guid? leftEquipmentEEGroupId, Guid? rightEquipmentEEGroupId, TunnelPositioningInfoHomeStyle homeStyle, TunnelPositioningInfoCountType countType, int leftPile, int righPile, DateTime startTime, DateTime endTime)
+        public TunnelPositioningInfo(Guid id, Guid? tenantId, string name, string? remark, int length, int leftLength, int rightLength, int space, string? leftDeviceNo, Guid? leftUwbClientId, int leftWidth, int leftProgress, string? rightDeviceNo, Guid? rightUwbClientId, int rightWidth, int rightProgress, Guid? leftFaceGroupId, Guid? rightFaceGroupId, TunnelPositioningHole defaultHole, Guid? leftMonitorGroupId, Guid? rightMonitorGroupId, Guid? leftTunnelGasAreaId, Guid? rightTunnelGasAreaId, Guid? leftAccessControlAreaId, Guid? rightAccessControlAreaId, Guid? leftEquipmentEEGroupId, Guid? rightEquipmentEEGroupId, TunnelPositioningInfoHomeStyle homeStyle, TunnelPositioningInfoCountType countType, int leftPile, int rightPile, DateTime startTime, DateTime endTime)
             : base(id)
         {
             TenantId = tenantId;
@@ -128,7 +124,7 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
             RightProgress = rightProgress;
             LeftFaceGroupId = leftFaceGroupId;
             RightFaceGroupId = rightFaceGroupId;
-            DefaultHole = fefaultHole;
+            DefaultHole = defaultHole;
             LeftMonitorGroupId = leftMonitorGroupId;
             RightMonitorGroupId = rightMonitorGroupId;
             LeftTunnelGasAreaId = leftTunnelGasAreaId;
@@ -140,7 +136,7 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
             HomeStyle = homeStyle;
             CountType = countType;
             LeftPile = leftPile;
-            RightPile = righPile;
+            RightPile = rightPile;
             StartTime = startTime;
             EndTime = endTime;
         }

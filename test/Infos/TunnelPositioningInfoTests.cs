@@ -14,11 +14,11 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
                 length: 3000, leftLength: 1500, rightLength: 1500, space: 30,
                 leftDeviceNo: "L-1", leftUwbClientId: null, leftWidth: 12, leftProgress: 400,
                 rightDeviceNo: "R-1", rightUwbClientId: null, rightWidth: 13, rightProgress: 350,
-                leftFaceGroupId: null, rightFaceGroupId: null, fefaultHole: TunnelPositioningHole.Right,
+                leftFaceGroupId: null, rightFaceGroupId: null, defaultHole: TunnelPositioningHole.Right,
                 leftMonitorGroupId: null, rightMonitorGroupId: null, leftTunnelGasAreaId: null, rightTunnelGasAreaId: null,
                 leftAccessControlAreaId: null, rightAccessControlAreaId: null, leftEquipmentEEGroupId: null, rightEquipmentEEGroupId: null,
                 homeStyle: TunnelPositioningInfoHomeStyle.Default, countType: default,
-                leftPile: 1000, righPile: 2000, startTime: new DateTime(2026, 1, 1), endTime: new DateTime(2027, 1, 1));
+                leftPile: 1000, rightPile: 2000, startTime: new DateTime(2026, 1, 1), endTime: new DateTime(2027, 1, 1));
 
             var distance = new TunnelPositioningDistance(id: Guid.NewGuid(), tenantId: null, infoId: info.Id, isReverse: false,
                 leftPile: 1400, leftPile_KW: "K1+400", leftPile_FS: "K1+380", leftPile_EC: "K1+300",
