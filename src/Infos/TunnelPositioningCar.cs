@@ -38,7 +38,7 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
         /// </summary>
         public int Position { get; set; }
 
-        [MaxLength(1024)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Text)]
         public string? Remark { get; set; }
 
         /// <summary>

@@ -36,25 +36,25 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
         /// </summary>
         public int LeftPile { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? LeftPile_KW { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? LeftPile_FS { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? LeftPile_EC { get; set; }
 
         /// <summary>
         /// Text fields are capped at 64 characters, matching MaxLength_Code.
         /// </summary>
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? LeftLevel_KW { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? LeftLevel_FS { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? LeftLevel_EC { get; set; }
 
         public int LeftDistance_KW { get; set; }
@@ -75,22 +75,22 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
 
         public int RightPile { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? RightPile_KW { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? RightPile_FS { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? RightPile_EC { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? RightLevel_KW { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? RightLevel_FS { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? RightLevel_EC { get; set; }
 
         public int RightDistance_KW { get; set; }

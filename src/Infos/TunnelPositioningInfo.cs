@@ -20,7 +20,7 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
         [MaxLength(128)]
         public string Name { get; set; } = "";
 
-        [MaxLength(1024)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Text)]
         public string? Remark { get; set; }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
 
         public int Space { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? LeftDeviceNo { get; set; }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
 
         public int LeftProgress { get; set; }
 
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string? RightDeviceNo { get; set; }
 
         public Guid? RightUwbClientId { get; set; }

@@ -18,7 +18,7 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
         /// Required and at most 64 characters; uniqueness per tunnel is not enforced here.
         /// </summary>
         [Required]
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string Code { get; set; } = null!;
 
         [Required]
@@ -30,7 +30,7 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
         /// </summary>
         public Guid? EmployeeId { get; set; }
 
-        [MaxLength(1024)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Text)]
         public string? Remark { get; set; }
 
         /// <summary>

@@ -20,11 +20,11 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
         public Guid InfoId { get; set; }
 
         [Required]
-        [MaxLength(256)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Name)]
         public string Name { get; set; } = null!;
 
         [Required]
-        [MaxLength(64)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Code)]
         public string Code { get; set; } = null!;
 
         public TunnelPositioningMenberType MenberType { get; set; }
@@ -38,10 +38,10 @@ namespace Zalvotia.Ics.TunnelPositioning.Infos
         /// <summary>
         /// Optional path, up to 256 characters.
         /// </summary>
-        [MaxLength(256)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Name)]
         public string? ModelPath { get; set; }
 
-        [MaxLength(1024)]
+        [MaxLength(TunnelPositioningDbProperties.MaxLength_Text)]
         public string? Remark { get; set; }
 
         protected TunnelPositioningMenber()
